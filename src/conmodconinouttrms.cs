@@ -4,10 +4,10 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.State;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.State;
+using Plf.Norvano.WebCallout.Interface;
 
 namespace scaddsc_
 {

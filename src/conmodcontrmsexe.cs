@@ -4,11 +4,11 @@ using System.Collections;
 using System.Web;
 using System.Security.Cryptography;
 using System.Xml;
-using Plf.Ramco.WebCallout.Interface;
+using Plf.Norvano.WebCallout.Interface;
 using System.Runtime;
-using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
+using Norvano.VW.RT.State;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 
 namespace scaddsc_
 {
@@ -1903,7 +1903,7 @@ namespace scaddsc_
         /// propagates as thrown and is not written to the message list.
         /// </summary>
         public bool BeginPerformTask_Start(System.AsyncCallback cb,
-        Ramco.VW.RT.State.VWRequestState reqState,
+        Norvano.VW.RT.State.VWRequestState reqState,
         ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             return true;
@@ -1914,7 +1914,7 @@ namespace scaddsc_
         /// every stage.
         /// </summary>
         public bool BeginPerformTask_End(System.AsyncCallback cb,
-        Ramco.VW.RT.State.VWRequestState reqState,
+        Norvano.VW.RT.State.VWRequestState reqState,
         ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             return true;
@@ -1944,7 +1944,7 @@ namespace scaddsc_
         /// here too, and none is replaced.
         /// </summary>
         public bool BeginPerformTask_After_Context(System.AsyncCallback cb,
-        Ramco.VW.RT.State.VWRequestState reqState,
+        Norvano.VW.RT.State.VWRequestState reqState,
         ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext,
         ref ISessionManager ISManager, ref IMessage IMsg,
         ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
@@ -1952,7 +1952,7 @@ namespace scaddsc_
             return true;
         }
         public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb,
-        Ramco.VW.RT.State.VWRequestState reqState,
+        Norvano.VW.RT.State.VWRequestState reqState,
         ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext,
         ref ISessionManager ISManager, ref IMessage IMsg,
         ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
@@ -1983,7 +1983,7 @@ namespace scaddsc_
         {
             return true;
         }
-        public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
+        public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
         {
             return true;
         }
@@ -1995,7 +1995,7 @@ namespace scaddsc_
         /// Begin and End service hooks for the asynchronous path return true without reading the
         /// callback or request state.
         /// </summary>
-        public bool BeginExecuteService_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
+        public bool BeginExecuteService_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
         {
 
             return true;
@@ -2011,7 +2011,7 @@ namespace scaddsc_
         /// Error hooks for the asynchronous service call leave ex unchanged and do not write to the
         /// message list.
         /// </summary>
-        public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
+        public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
         {
             return true;
         }
@@ -2024,7 +2024,7 @@ namespace scaddsc_
         /// Like the synchronous PerformTask_After_ExecuteService, bServiceResult is left as passed
         /// and true is returned.
         /// </summary>
-        public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }

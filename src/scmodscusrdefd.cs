@@ -3,10 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.State;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Norvano.WebCallout.Interface;
 using scaddsc_;
 #endregion
 
