@@ -37,12 +37,6 @@ public class CalloutTests
         return Activator.CreateInstance(Assembly.Load("scaddsc").GetType("scaddsc_." + className));
     }
 
-    private void AssertItemsUnchanged(Dictionary<string, object> before)
-    {
-        Assert.Same(before, items);
-        Assert.Equal(new Dictionary<string, object> { { "PageNumber", 1 } }, items);
-    }
-
     [Theory, MemberData(nameof(Classes))]
     public void Construction(string className)
     {
@@ -60,7 +54,8 @@ public class CalloutTests
         context.AddViewInfo_End(ref items, ref manager, ref context);
         context.InitializeControls_Start(ref items);
         context.InitializeControls_End(ref items);
-        AssertItemsUnchanged(before);
+        Assert.Same(before, items);
+        Assert.Equal(new Dictionary<string, object> { { "PageNumber", 1 } }, items);
     }
 
     [Theory, MemberData(nameof(Classes))]
@@ -179,14 +174,15 @@ public class CalloutTests
     {
         object callout = Create(className);
         MethodInfo fill = callout.GetType().GetMethod("FillMessageObject");
+        object[] arguments = { "method text", "ILBO0004", "message text" };
         List<string[]> messages = ((MessageList)message).Messages;
-        fill.Invoke(callout, new object[] { "method text", "ILBO0004", "message text" });
+        fill.Invoke(callout, arguments);
         Assert.Equal(new[] { "ILBO0004", "message text", "method text", "", "5" }, Assert.Single(messages));
 
         HttpContext.Current.Session.Remove("SessionManager");
-        fill.Invoke(callout, new object[] { "method text", "ILBO0004", "message text" });
+        fill.Invoke(callout, arguments);
         HttpContext.Current = null;
-        fill.Invoke(callout, new object[] { "method text", "ILBO0004", "message text" });
+        fill.Invoke(callout, arguments);
         Assert.Single(messages);
     }
 }
