@@ -2058,11 +2058,11 @@ namespace scaddsc_
 				// without a "SessionManager" entry or a failing message object never replaces the
 				// exception the calling hook is already handling. The hook then rethrows or
 				// returns false as usual, and the message is simply not recorded.
-				ISessionManager _msg = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage hashTable = _msg.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The arguments go in this order: error number, message text, method description,
 				// an empty fourth field, and the fixed value "5".
-				hashTable.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{

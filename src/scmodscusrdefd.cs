@@ -2008,8 +2008,8 @@ namespace scaddsc_
              // Needs a live request with session state. HttpContext.Current is null outside a
              // request thread and Session is null when session state is off; either case raises
              // here and lands in the catch below, so the message is silently lost.
-             ISessionManager ISMnager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-            IMessage IMsg = ISMnager.GetMessageObject();
+             ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+            IMessage IMsg = ISManager.GetMessageObject();
             // The method label goes in the third argument and the error code in the first. "5" is
             // passed through unchanged as the last argument; keep it the same across all callers
             // so messages from this hook stay uniform.
