@@ -201,8 +201,7 @@ public class scaddscmain : IILBO , IContext, IIlboCallOut
 		}
 		catch(Exception exx)
 		{
-			string sMethodName = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-			FillMessageObject(sMethodName, "ILBO0009" , exx.Message);
+			FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009" , exx.Message);
 			throw new Exception(exx.Message,exx);
 		}
 	}

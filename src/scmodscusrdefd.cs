@@ -29,10 +29,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -49,9 +46,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -89,10 +84,7 @@ namespace scaddsc_
        {
             try
             {
-                IGlobalVariable gvr = null;
-
-
-                return gvr;
+                return null;
 
             }
             catch (Exception exx)
@@ -221,10 +213,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-
-                return sReturnValue;
+                return "";
 
             }
             catch (Exception exx)
@@ -624,10 +613,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -640,10 +626,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -656,10 +639,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -672,10 +652,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -688,10 +665,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exxx)
@@ -704,10 +678,7 @@ namespace scaddsc_
         {
             try
             {
-                IControl ctrl = null;
-
-
-                return ctrl;
+                return null;
 
             }
             catch (Exception exxx)
@@ -720,9 +691,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -735,9 +704,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -750,9 +717,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -765,9 +730,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -780,9 +743,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exxx)
             {
@@ -794,9 +755,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-                return sReturnValue;
+                return "";
             }
             catch (Exception exxx)
             {
@@ -958,10 +917,7 @@ namespace scaddsc_
         {
             try
             {
-                IGlobalVariable gvr = null;
-
-
-                return gvr;
+                return null;
 
             }
             catch (Exception exx)
@@ -974,10 +930,7 @@ namespace scaddsc_
         {
             try
             {
-                IGlobalVariable gvr = null;
-
-
-                return gvr;
+                return null;
 
             }
             catch (Exception exx)
@@ -1895,10 +1848,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-
-                return sReturnValue;
+                return "";
 
             }
             catch (Exception exx)
@@ -1913,10 +1863,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-
-                return sReturnValue;
+                return "";
 
             }
             catch (Exception exx)
@@ -1931,10 +1878,7 @@ namespace scaddsc_
         {
             try
             {
-                string sReturnValue = "";
-
-
-                return sReturnValue;
+                return "";
 
             }
             catch (Exception exx)
