@@ -3273,7 +3273,7 @@ public class scaddscmain : IILBO , IContext, IIlboCallOut
 	}
 	}
 
-#region "ILBO Plusin Methods"
+#region "ILBO Plugin Methods"
 
 #region "IIlboCallout Methods"
 
